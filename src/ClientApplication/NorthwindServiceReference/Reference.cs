@@ -404,6 +404,29 @@ namespace ClientApplication.NorthwindServiceReference {
         #endregion
     }
     /// <summary>
+    /// There are no comments for Employees in the schema.
+    /// </summary>
+    /// <KeyProperties>
+    /// EmployeeID
+    /// </KeyProperties>
+    [global::System.Data.Services.Common.DataServiceKeyAttribute("EmployeeID")]
+    public partial class Employees {
+        #region Primitive Properties
+        /// <summary>
+        /// There are no comments for Property EmployeeID in the schema.
+        /// </summary>
+        public int EmployeeID {
+            get {
+                return this._EmployeeID;
+            }
+            set {
+                this._EmployeeID = value;
+            }
+        }
+        private int _EmployeeID;
+        #endregion
+    }
+    /// <summary>
     /// There are no comments for Order_Details in the schema.
     /// </summary>
     /// <KeyProperties>
@@ -521,6 +544,29 @@ namespace ClientApplication.NorthwindServiceReference {
             }
         }
         private Products _Products;
+        #endregion
+    }
+    /// <summary>
+    /// There are no comments for Orders in the schema.
+    /// </summary>
+    /// <KeyProperties>
+    /// OrderID
+    /// </KeyProperties>
+    [global::System.Data.Services.Common.DataServiceKeyAttribute("OrderID")]
+    public partial class Orders {
+        #region Primitive Properties
+        /// <summary>
+        /// There are no comments for Property OrderID in the schema.
+        /// </summary>
+        public int OrderID {
+            get {
+                return this._OrderID;
+            }
+            set {
+                this._OrderID = value;
+            }
+        }
+        private int _OrderID;
         #endregion
     }
     /// <summary>
@@ -897,6 +943,29 @@ namespace ClientApplication.NorthwindServiceReference {
             }
         }
         private global::System.Collections.ObjectModel.Collection<Orders> _Orders = new global::System.Collections.ObjectModel.Collection<Orders>();
+        #endregion
+    }
+    /// <summary>
+    /// There are no comments for Suppliers in the schema.
+    /// </summary>
+    /// <KeyProperties>
+    /// SupplierID
+    /// </KeyProperties>
+    [global::System.Data.Services.Common.DataServiceKeyAttribute("SupplierID")]
+    public partial class Suppliers {
+        #region Primitive Properties
+        /// <summary>
+        /// There are no comments for Property SupplierID in the schema.
+        /// </summary>
+        public int SupplierID {
+            get {
+                return this._SupplierID;
+            }
+            set {
+                this._SupplierID = value;
+            }
+        }
+        private int _SupplierID;
         #endregion
     }
     /// <summary>
