@@ -21,7 +21,6 @@ namespace ClientServices
         public override void Initialize(string name, NameValueCollection config)
         {
             this._serviceUri = config["serviceUri"];
-            config.Remove("serviceUri");
             base.Initialize(name, config);
         }
 
