@@ -56,10 +56,10 @@ namespace ClientApp
             }
             catch (DataServiceRequestException error)
             {
-                // The cast assumes the inner exception is a DataServiceClientException; any other
-                // inner type, or none, throws inside the handler.
-                string message = string.Format("Status Code : {0}\n Inner Exception Message : {1} ", ((DataServiceClientException)(error.InnerException)).StatusCode.ToString(),
-                                                         (error.InnerException).Message);
+                // Only a DataServiceClientException carries a status code; for another inner exception the
+                // code is left empty, and with no inner exception the request exception's own message is shown.
+                string message = string.Format("Status Code : {0}\n Inner Exception Message : {1} ", (error.InnerException as DataServiceClientException)?.StatusCode.ToString(),
+                                                         (error.InnerException ?? error).Message);
                 Console.WriteLine(message);
             }
 
